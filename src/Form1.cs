@@ -1,0 +1,150 @@
+namespace vbmysqlmaster
+{
+    using System;
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using MySql.Data.MySqlClient;
+
+    public partial class Form1
+    {
+        private MySqlConnection conn;
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            ConnectDatabase();
+        }
+
+        private string str;
+
+        // <---- BUTTON CHECK CONNNNECTION ----->
+        private void btncheckconnection_Click(object sender, EventArgs e)
+        {
+            ConnectDatabase();
+        }
+
+        public void ConnectDatabase()
+        {
+            var db = "vb";
+            string user;
+            var host = "Localhost";
+            var username = "root";
+            user = "";
+
+            if (conn is object)
+                conn.Close();
+            conn.ConnectionString =  "Server=" + host + ";user=" + username + "; Password=" + user + " ; database=" + db + "";
+            try
+            {
+                conn.Open();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var er = ex;
+                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                ProjectData.ClearProjectError();
+            }
+        }
+        // <---- LOAD RECORD BUTTON ----->
+        private void btnloadrecord_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                str = "SELECT * FROM tbluseraccounts";
+                var cmd = new MySqlDataAdapter(str, conn);
+                var dtbl = new System.Data.DataTable();
+                ((System.Data.Common.DbDataAdapter)cmd).Fill(dtbl);
+                DataGridView1.DataSource = dtbl;
+                conn.Close();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var er = ex;
+                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                conn.Close();
+                ProjectData.ClearProjectError();
+            }
+        }
+        private void btnaddrecord_Click(object sender, EventArgs e)
+        {
+            My.MyProject.Forms.frmaddnewuser.Show();
+        }
+
+        private void btnlogin_Click(object sender, EventArgs e)
+        {
+            if (Operators.CompareString(btnlogin.Text, "Login", false) == 0)
+            {
+                My.MyProject.Forms.LoginForm1.Show();
+            }
+            else
+            {
+                btnlogin.Text = "Login";
+                lblfullname.Text = "Guest";
+            }
+        }
+
+        private void TextBox1_TextChanged(object sender, EventArgs e)
+
+        {
+            try
+            {
+                str = "SELECT * FROM tbluseraccounts where FULLNAME LIKE @search";
+                var cmd = new MySqlDataAdapter(str, conn);
+                cmd.SelectCommand.Parameters.AddWithValue("@search", "%" + TextBox1.Text + "%");
+                var dtbl = new System.Data.DataTable();
+                ((System.Data.Common.DbDataAdapter)cmd).Fill(dtbl);
+                DataGridView1.DataSource = dtbl;
+                conn.Close();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                var er = ex;
+                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                conn.Close();
+                ProjectData.ClearProjectError();
+            }
+        }
+        // <------- UPDATE RECORD ------->
+
+        private void btnupdate_Click(object sender, EventArgs e)
+        {
+            var frm = My.MyProject.Forms.frmaddnewuser;
+            frm.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[0].Value);
+            frm.txtfullname.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[1].Value);
+            frm.txtusername.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[2].Value);
+            frm.txtpassword.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[3].Value);
+            frm.btnsave.Text = "Update";
+            frm.Show();
+            frm = null;
+        }
+        // <--------------DELETE RECORD ---If Left_Click_---------->
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            var cmd = new MySqlCommand();
+            System.Windows.Forms.DialogResult Result;
+            Result = System.Windows.Forms.MessageBox.Show("Are you sure you want to perform this action?", "Please Select action", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            if (Result == System.Windows.Forms.DialogResult.Yes)
+            {
+                var command = cmd;
+                conn.Open();
+                command.Connection = conn;
+                command.CommandText = "DELETE FROM tbluseraccounts WHERE ID = " + Conversions.ToString(Conversion.Val(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(DataGridView1.CurrentRow.Cells[0].Value))) + "";
+                int row = command.ExecuteNonQuery();
+                if (row > 0)
+                {
+                    Interaction.MsgBox("Record has been deleted successfully!");
+                }
+                else
+                {
+                    Interaction.MsgBox("No Record has been deleted successfully!");
+                }
+
+                Close();
+                command = null;
+            }
+        }
+    }
+}
