@@ -7,7 +7,7 @@ namespace vbmysqlmaster
 
     public partial class Form1
     {
-        private MySqlConnection conn;
+        internal MySqlConnection conn;
 
         private void Form1_Load(object sender, EventArgs e)
         {
