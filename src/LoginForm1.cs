@@ -23,7 +23,6 @@ namespace vbmysqlmaster
                 {
                     frm.lblfullname.Text = Conversions.ToString(fullname);
                     frm.btnlogin.Text = "Logout";
-                    
                     Close();
                 }
                 else
