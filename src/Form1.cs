@@ -110,6 +110,8 @@ namespace vbmysqlmaster
 
         private void btnupdate_Click(object sender, EventArgs e)
         {
+            if (DataGridView1.CurrentRow is null)
+                return;
             var frm = My.MyProject.Forms.frmaddnewuser;
             frm.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[0].Value);
             frm.txtfullname.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[1].Value);
@@ -123,16 +125,20 @@ namespace vbmysqlmaster
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
+            if (DataGridView1.CurrentRow is null)
+                return;
             var cmd = new MySqlCommand();
             System.Windows.Forms.DialogResult Result;
             Result = System.Windows.Forms.MessageBox.Show("Are you sure you want to perform this action?", "Please Select action", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
             if (Result == System.Windows.Forms.DialogResult.Yes)
             {
                 var command = cmd;
+                conn.Close();
                 conn.Open();
                 command.Connection = conn;
                 command.CommandText = "DELETE FROM tbluseraccounts WHERE ID = " + Conversions.ToString(Conversion.Val(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(DataGridView1.CurrentRow.Cells[0].Value))) + "";
                 int row = command.ExecuteNonQuery();
+                conn.Close();
                 if (row > 0)
                 {
                     Interaction.MsgBox("Record has been deleted successfully!");

@@ -44,11 +44,16 @@ namespace vbmysqlmaster.Tests
         }
 
         [Fact]
-        public void DeleteRecord_AnsweredNo_LeavesTheRow_AnsweredYes_RemovesIt()
+        public void DeleteRecord_NoRowSelected_DoesNothing_AnsweredNo_LeavesTheRow_AnsweredYes_RemovesIt()
         {
             Db.Reset(new[] { "Ana Cruz", "ana", "a1" }, new[] { "Ben Reyes", "ben", "b2" });
             var before = Db.Rows();
             var form = Start();
+            using (var answers = new Answers(DialogResult.Yes))
+            {
+                form.btnDelete.PerformClick(); // nothing loaded, no row selected: nothing to delete
+                Assert.Equal(0, answers.Shown);
+            }
             form.btnloadrecord.PerformClick();
             Select(form.DataGridView1, 1);
             using (var answers = new Answers(DialogResult.No))
@@ -57,6 +62,7 @@ namespace vbmysqlmaster.Tests
                 Assert.Equal(1, answers.Shown);
             }
             Assert.Equal(before, Db.Rows());
+            form.btncheckconnection.PerformClick(); // leaves the connection open
             using (var answers = new Answers(DialogResult.Yes, DialogResult.OK))
             {
                 form.btnDelete.PerformClick();

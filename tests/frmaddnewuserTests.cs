@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace vbmysqlmaster.Tests
@@ -32,6 +33,8 @@ namespace vbmysqlmaster.Tests
             var before = Db.Rows();
             var id = before[1].Split('|')[0];
             var form = Start();
+            form.btnupdate.PerformClick(); // nothing loaded, no row selected: no form opens
+            Assert.Single(Application.OpenForms);
             form.btnloadrecord.PerformClick();
             Select(form.DataGridView1, 1);
             form.btnupdate.PerformClick();
