@@ -53,7 +53,7 @@ namespace vbmysqlmaster
                 str = "SELECT * FROM tbluseraccounts";
                 var cmd = new MySqlDataAdapter(str, conn);
                 var dtbl = new System.Data.DataTable();
-                ((System.Data.Common.DbDataAdapter)cmd).Fill(dtbl);
+                cmd.Fill(dtbl);
                 DataGridView1.DataSource = dtbl;
                 conn.Close();
             }
@@ -93,7 +93,7 @@ namespace vbmysqlmaster
                 var cmd = new MySqlDataAdapter(str, conn);
                 cmd.SelectCommand.Parameters.AddWithValue("@search", "%" + TextBox1.Text + "%");
                 var dtbl = new System.Data.DataTable();
-                ((System.Data.Common.DbDataAdapter)cmd).Fill(dtbl);
+                cmd.Fill(dtbl);
                 DataGridView1.DataSource = dtbl;
                 conn.Close();
             }
