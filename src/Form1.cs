@@ -40,8 +40,7 @@ namespace vbmysqlmaster
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var er = ex;
-                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
         }
@@ -60,8 +59,7 @@ namespace vbmysqlmaster
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var er = ex;
-                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 conn.Close();
                 ProjectData.ClearProjectError();
             }
@@ -100,8 +98,7 @@ namespace vbmysqlmaster
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var er = ex;
-                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 conn.Close();
                 ProjectData.ClearProjectError();
             }

@@ -33,8 +33,7 @@ namespace vbmysqlmaster
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var er = ex;
-                Interaction.MsgBox(er.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 frm.conn.Close();
                 ProjectData.ClearProjectError();
             }
