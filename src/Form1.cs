@@ -39,9 +39,7 @@ namespace vbmysqlmaster
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
-                ProjectData.ClearProjectError();
             }
         }
         // <---- LOAD RECORD BUTTON ----->
@@ -58,10 +56,8 @@ namespace vbmysqlmaster
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 conn.Close();
-                ProjectData.ClearProjectError();
             }
         }
         private void btnaddrecord_Click(object sender, EventArgs e)
@@ -97,10 +93,8 @@ namespace vbmysqlmaster
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 conn.Close();
-                ProjectData.ClearProjectError();
             }
         }
         // <------- UPDATE RECORD ------->

@@ -32,10 +32,8 @@ namespace vbmysqlmaster
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 frm.conn.Close();
-                ProjectData.ClearProjectError();
             }
         }
 

@@ -36,10 +36,8 @@ namespace vbmysqlmaster
             }
             catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex);
                 Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 frm.conn.Close();
-                ProjectData.ClearProjectError();
             }
         }
     }
