@@ -67,7 +67,7 @@ namespace vbmysqlmaster
 
         private void btnlogin_Click(object sender, EventArgs e)
         {
-            if (Operators.CompareString(btnlogin.Text, "Login", false) == 0)
+            if (btnlogin.Text == "Login")
             {
                 My.MyProject.Forms.LoginForm1.Show();
             }

@@ -16,7 +16,7 @@ namespace vbmysqlmaster
                 frm.ConnectDatabase();
                 var command = new MySqlCommand();
                 command.Connection = frm.conn;
-                if (Operators.CompareString(btnsave.Text, "Update", false) == 0)
+                if (btnsave.Text == "Update")
                 {
                     command.CommandText = "UPDATE tbluseraccounts SET FULLNAME = @fullname, USERNAME = @username, PASSWORD = @password WHERE ID = @id";
                     command.Parameters.AddWithValue("@id", Text);
