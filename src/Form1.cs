@@ -110,7 +110,6 @@ namespace vbmysqlmaster
             frm.txtpassword.Text = Conversions.ToString(DataGridView1.CurrentRow.Cells[3].Value);
             frm.btnsave.Text = "Update";
             frm.Show();
-            frm = null;
         }
         // <--------------DELETE RECORD ---If Left_Click_---------->
 
@@ -123,12 +122,11 @@ namespace vbmysqlmaster
             Result = System.Windows.Forms.MessageBox.Show("Are you sure you want to perform this action?", "Please Select action", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
             if (Result == System.Windows.Forms.DialogResult.Yes)
             {
-                var command = cmd;
                 conn.Close();
                 conn.Open();
-                command.Connection = conn;
-                command.CommandText = "DELETE FROM tbluseraccounts WHERE ID = " + Conversions.ToString(Conversion.Val(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(DataGridView1.CurrentRow.Cells[0].Value))) + "";
-                int row = command.ExecuteNonQuery();
+                cmd.Connection = conn;
+                cmd.CommandText = "DELETE FROM tbluseraccounts WHERE ID = " + Conversions.ToString(Conversion.Val(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(DataGridView1.CurrentRow.Cells[0].Value))) + "";
+                int row = cmd.ExecuteNonQuery();
                 conn.Close();
                 if (row > 0)
                 {
@@ -140,7 +138,6 @@ namespace vbmysqlmaster
                 }
 
                 Close();
-                command = null;
             }
         }
     }
