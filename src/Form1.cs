@@ -125,7 +125,7 @@ namespace vbmysqlmaster
                 conn.Close();
                 conn.Open();
                 cmd.Connection = conn;
-                cmd.CommandText = "DELETE FROM tbluseraccounts WHERE ID = " + Conversions.ToString(Conversion.Val(System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(DataGridView1.CurrentRow.Cells[0].Value))) + "";
+                cmd.CommandText = "DELETE FROM tbluseraccounts WHERE ID = " + Conversions.ToString(Conversion.Val(DataGridView1.CurrentRow.Cells[0].Value)) + "";
                 int row = cmd.ExecuteNonQuery();
                 conn.Close();
                 if (row > 0)
