@@ -25,14 +25,13 @@ namespace vbmysqlmaster
         public void ConnectDatabase()
         {
             var db = "vb";
-            string user;
             var host = "Localhost";
             var username = "root";
-            user = "";
+            var password = "";
 
             if (conn is object)
                 conn.Close();
-            conn.ConnectionString =  "Server=" + host + ";user=" + username + "; Password=" + user + " ; database=" + db + "";
+            conn.ConnectionString =  "Server=" + host + ";user=" + username + "; Password=" + password + " ; database=" + db + "";
             try
             {
                 conn.Open();
