@@ -47,9 +47,9 @@ namespace vbmysqlmaster
             try
             {
                 str = "SELECT * FROM tbluseraccounts";
-                var cmd = new MySqlDataAdapter(str, conn);
+                var adapter = new MySqlDataAdapter(str, conn);
                 var dtbl = new System.Data.DataTable();
-                cmd.Fill(dtbl);
+                adapter.Fill(dtbl);
                 DataGridView1.DataSource = dtbl;
                 conn.Close();
             }
@@ -83,10 +83,10 @@ namespace vbmysqlmaster
             try
             {
                 str = "SELECT * FROM tbluseraccounts where FULLNAME LIKE @search";
-                var cmd = new MySqlDataAdapter(str, conn);
-                cmd.SelectCommand.Parameters.AddWithValue("@search", "%" + TextBox1.Text + "%");
+                var adapter = new MySqlDataAdapter(str, conn);
+                adapter.SelectCommand.Parameters.AddWithValue("@search", "%" + TextBox1.Text + "%");
                 var dtbl = new System.Data.DataTable();
-                cmd.Fill(dtbl);
+                adapter.Fill(dtbl);
                 DataGridView1.DataSource = dtbl;
                 conn.Close();
             }
