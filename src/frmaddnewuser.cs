@@ -2,7 +2,6 @@ namespace vbmysqlmaster
 {
     using System;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using MySql.Data.MySqlClient;
 
     public partial class frmaddnewuser
